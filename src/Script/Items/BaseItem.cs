@@ -6,7 +6,7 @@ using UnityEngine.Serialization;
 
 namespace Script.Items
 {
-    public class BaseItem : MonoBehaviour
+    public partial class BaseItem : MonoBehaviour
     {
         public uint ItemID => _itemID;
         

@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace Script.Items
 {
-    public abstract class BaseItem : MonoBehaviour
+    public abstract partial class BaseItem : MonoBehaviour
     {
         /// <summary>
         /// Category of an item; FirearmsItem narrows the firearms case further with its own enum.

@@ -218,7 +218,7 @@ namespace Script.Weapon
                 eyeCamera.fieldOfView = Mathf.SmoothDamp(eyeCamera.fieldOfView, isAim ? rigoutScopeInfo.eyeFov : eyeOriginFOV, ref tmp_aimVelocity, Time.deltaTime * 2);
                 float tmp_gunAimVelocity = 0;
                 //切换guncamera的FOV
-                gunCamera.fieldOfView = Mathf.SmoothDamp(gunCamera.fieldOfView, isAim ? rigoutScopeInfo.eyeFov : eyeOriginFOV, ref tmp_gunAimVelocity, Time.deltaTime * 2);
+                gunCamera.fieldOfView = Mathf.SmoothDamp(gunCamera.fieldOfView, isAim ? rigoutScopeInfo.gunFov : gunOringinFOV, ref tmp_gunAimVelocity, Time.deltaTime * 2);
 
                 Vector3 tmp_vector = Vector3.zero;
                 gunCameraTransform.localPosition = Vector3.SmoothDamp(gunCameraTransform.localPosition, isAim ? rigoutScopeInfo.gunCameraPosition : originalEyePosition, ref tmp_vector, Time.deltaTime * 2);

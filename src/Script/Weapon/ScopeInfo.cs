@@ -3,8 +3,8 @@ using UnityEngine;
 namespace Script.Weapon
 {
     /// <summary>
-    /// Aiming reads eyeFov and gunCameraPosition; the iron sight's scopeGameObject is hidden when
-    /// another scope is fitted.
+    /// Aiming reads eyeFov, gunFov and gunCameraPosition; the iron sight's scopeGameObject is hidden
+    /// when another scope is fitted.
     /// </summary>
     [System.Serializable]
     public class ScopeInfo

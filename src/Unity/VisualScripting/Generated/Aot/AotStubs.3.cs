@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 /// managed code stripping even though nothing here calls them.
 /// </summary>
 [Preserve]
-public class AotStubs
+public partial class AotStubs
 {
     /// <summary>
     /// Every stub follows one pattern whatever its name says. It applies the operator to typed

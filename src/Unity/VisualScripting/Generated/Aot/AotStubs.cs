@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot {
   /// generation at run time.
   /// </summary>
   [UnityEngine.Scripting.Preserve]
-  public class AotStubs {
+  public partial class AotStubs {
     /// <summary>
     /// UIDocument gets its != from UnityEngine.Object, so this stub uses UnityEngine.Object
     /// throughout and names the declaring type only in the method name.

@@ -1,0 +1,7 @@
+namespace Script.Weapon
+{
+    public interface IWeapon
+    {
+        void DoAttack();
+    }
+}
