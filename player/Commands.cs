@@ -108,6 +108,8 @@ namespace Player
                 output.WriteLine($"  monster {hurtUI.diedObject.name} at {hurtUI.diedObject.transform.position}: " +
                                  $"damage bar {hurtUI.bloodRed.GetComponent<RectTransform>().sizeDelta.x:F2}, animation {stateName}");
             }
+            if (BulletPool.instance != null)
+                output.WriteLine($"  pool: {string.Join(", ", BulletPool.instance.dic.Select(p => $"{p.Key} {p.Value.Count} waiting").DefaultIfEmpty("empty"))}");
             string[] sounds = Host.SceneComponents<AudioSource>().Where(s => s.isPlaying)
                 .Select(s => $"{s.clip.name} ({s.name} at {s.transform.position})").ToArray();
             output.WriteLine($"  sounds: {(sounds.Length == 0 ? "none" : string.Join(", ", sounds))}");
