@@ -31,7 +31,6 @@ namespace UnityEngine
         internal AnimatorState state;
         public float normalizedTime;
 
-        public float length => state?.length ?? 0;
         public bool IsName(string name) => state?.name == name;
         public bool IsTag(string tag) => state?.tag == tag;
     }
@@ -52,7 +51,6 @@ namespace UnityEngine
         public bool GetBool(string name) => bools.TryGetValue(name, out bool value) && value;
         public void SetTrigger(string name) => triggers.Add(name);
         public void SetLayerWeight(int layerIndex, float weight) => layerWeights[layerIndex] = weight;
-        public float GetLayerWeight(int layerIndex) => layerWeights.TryGetValue(layerIndex, out float weight) ? weight : layerIndex == 0 ? 1 : 0;
 
         /// <summary>Starts the state at normalizedTime (from its start when not given); an unknown state is ignored.</summary>
         public void Play(string stateName, int layer = -1, float normalizedTime = float.NegativeInfinity)
@@ -154,7 +152,6 @@ namespace UnityEngine
 
     public class Renderer : Component
     {
-        public bool enabled = true;
         public string sortingLayerName = "Default";
     }
 
@@ -181,8 +178,6 @@ namespace UnityEngine.AI
         public float speed = 3.5f;
         public float stoppingDistance;
         [NonSerialized] Vector3? target;
-
-        public Vector3 destination => target ?? transform.position;
 
         public bool SetDestination(Vector3 target)
         {
@@ -212,7 +207,6 @@ namespace UnityEngine.Events
         readonly List<UnityAction> listeners = new List<UnityAction>();
 
         public void AddListener(UnityAction call) => listeners.Add(call);
-        public void RemoveListener(UnityAction call) => listeners.Remove(call);
         /// <summary>Removes the listeners added in code.</summary>
         public void RemoveAllListeners() => listeners.Clear();
 
