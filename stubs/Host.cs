@@ -294,21 +294,17 @@ namespace UnityEngine
         internal static Dictionary<object, object> Clone(GameObject original)
         {
             var map = new Dictionary<object, object>(ReferenceEqualityComparer.Instance);
+            GameObject copy;
             loading++;
             try
             {
-                GameObject copy = CloneTree(original, null, map);
+                copy = CloneTree(original, null, map);
                 copy.name = original.name + "(Clone)";
                 foreach (var pair in map)
                     if (pair.Key is Component component) CopyFields(component, pair.Value, component.GetType(), map);
-                loading--;
-                Sync(copy);
             }
-            catch
-            {
-                loading--;
-                throw;
-            }
+            finally { loading--; }
+            Sync(copy);
             return map;
         }
 
