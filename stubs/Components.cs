@@ -41,7 +41,6 @@ namespace UnityEngine
         [NonSerialized] readonly Dictionary<string, float> floats = new Dictionary<string, float>();
         [NonSerialized] readonly Dictionary<string, bool> bools = new Dictionary<string, bool>();
         [NonSerialized] readonly HashSet<string> triggers = new HashSet<string>();
-        [NonSerialized] readonly Dictionary<int, float> layerWeights = new Dictionary<int, float>();
         [NonSerialized] readonly Dictionary<int, (AnimatorState state, float time)> current = new Dictionary<int, (AnimatorState, float)>();
         [NonSerialized] bool wasActive;
 
@@ -50,7 +49,8 @@ namespace UnityEngine
         public void SetBool(string name, bool value) => bools[name] = value;
         public bool GetBool(string name) => bools.TryGetValue(name, out bool value) && value;
         public void SetTrigger(string name) => triggers.Add(name);
-        public void SetLayerWeight(int layerIndex, float weight) => layerWeights[layerIndex] = weight;
+        /// <summary>Weights only blend the drawn poses, and the stand-in draws nothing.</summary>
+        public void SetLayerWeight(int layerIndex, float weight) { }
 
         /// <summary>Starts the state at normalizedTime (from its start when not given); an unknown state is ignored.</summary>
         public void Play(string stateName, int layer = -1, float normalizedTime = float.NegativeInfinity)
