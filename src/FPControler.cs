@@ -87,6 +87,7 @@ public class FPControler : MonoBehaviour
         if (Input.GetKeyDown(KeyCode.LeftControl))
         {
             float tmp_TargetHeight = isCrouched ? originHeight : crouchHeight;   //when click ctrl,target height is origin height,or not
+            StopAllCoroutines();          //a change still under way gives way to the new target
             StartCoroutine(DoCrouch(tmp_TargetHeight));          //start Coroutine to change height
             isCrouched = !isCrouched;        //开启ctrl后为true，再次单击为false
         }

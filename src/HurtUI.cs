@@ -21,6 +21,14 @@ public class HurtUI : MonoBehaviour
         bloodRedRectTransform = bloodRed.GetComponent<RectTransform>().sizeDelta;
         currentBlood = maxBlood;
     }
+    void OnEnable()
+    {
+        // A monster taken again from the pool starts unhurt, with an empty damage bar.
+        sumHurtBlood = 0;
+        currentBlood = maxBlood;
+        RectTransform bar = bloodRed.GetComponent<RectTransform>();
+        bar.sizeDelta = new Vector2(0, bar.sizeDelta.y);
+    }
     public void Hurted(int _HurtNum)
     {
         sumHurtBlood += _HurtNum;
@@ -28,6 +36,8 @@ public class HurtUI : MonoBehaviour
         // Death is judged on the running total of damage against a maximum of 100.
         if (maxBlood - sumHurtBlood <= 0)
         {
+            // A hit on a monster already dying must not return it to the pool a second time.
+            if (currentBlood == 0) return;
             currentBlood = 0;
             bloodRed.GetComponent<RectTransform>().sizeDelta = new Vector2(1, bloodRedRectTransform.y);
             diedObject.GetComponent<Animator>().Play("Die", 0);

@@ -13,8 +13,8 @@ public class NPCcontro : MonoBehaviour
     IEnumerator look()
     {
         yield return new WaitForSeconds(2);
-        // Compares distances from the world origin, not the distance between the two.
-        if (Mathf.Abs(this.gameObject.transform.position.magnitude - Camera.main.transform.position.magnitude) < 3)
+        // Turns only when within 3 units of the camera.
+        if ((this.gameObject.transform.position - Camera.main.transform.position).magnitude < 3)
         {
             this.gameObject.GetComponent<Transform>().LookAt(Camera.main.transform.position);
         }

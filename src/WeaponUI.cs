@@ -23,6 +23,8 @@ public class WeaponUI : MonoBehaviour
     {
         // Reset before starting so the new grow animation begins from the small size.
         scaletime = 0;
+        // Stops the previous icon's grow, which would otherwise regrow it and share scaletime.
+        StopAllCoroutines();
         StartCoroutine(ChanggeAnimatorSize(_weapon));
         if (_weapon is AssualtRifle)
         {

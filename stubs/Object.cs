@@ -240,6 +240,7 @@ namespace UnityEngine
         /// <summary>Runs the routine to its first yield at once, then once a frame after Update.</summary>
         public Coroutine StartCoroutine(IEnumerator routine) => Host.StartCoroutine(this, routine);
         public void StopCoroutine(IEnumerator routine) => Host.StopCoroutines(this, routine);
+        public void StopAllCoroutines() => Host.StopCoroutines(this, null);
     }
 
     public class ScriptableObject : Object

@@ -45,6 +45,10 @@ namespace Tests
             Assert.Equal(height / 2, PlayerTransform.position.y, 3);
             Run("press LeftControl", "wait 1");
             Assert.InRange(Get<CharacterController>("Player").height, 1.9f, 2f);
+
+            // Crouch pressed again before the first change ends: the height still reaches its target.
+            Run("press LeftControl", "wait 0.05", "press LeftControl", "wait 1");
+            Assert.InRange(Get<CharacterController>("Player").height, 1.9f, 2f);
         }
 
         [Fact]

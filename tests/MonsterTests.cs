@@ -24,8 +24,11 @@ namespace Tests
         {
             Armed();
             GameObject monster = Spawn();
-            Run("mouse -18 0", "wait 0.1", "press Mouse0", "wait 0.6");
+            GameObject behind = Spawn();
+            behind.transform.position = new Vector3(0, 0, 12);
+            Run("mouse -18 0", "wait 0.1", "press Mouse0", "wait 0.8");
             Assert.Equal(0.1f, Bar(monster), 4);
+            Assert.Equal(0f, Bar(behind));
             Assert.True(Playing(monster, "Take Damage"));
             GameObject impact = Host.Roots.Single(r => r.name == "GoldFire_Small_Impact");
             Assert.True(impact.activeSelf);
@@ -107,14 +110,21 @@ namespace Tests
             Run("wait 0.05");
             Assert.True(Playing(monster, "Die"));
             Assert.Equal(1f, Bar(monster));
+            health.Hurted(10);
             Run("wait 0.8");
             Assert.True(monster.activeSelf);
             Run("wait 0.1");
             Assert.False(monster.activeSelf);
 
+            // Back from the pool once, unhurt.
             Assert.Same(monster, Spawn());
             Assert.True(monster.activeSelf);
             Assert.Single(Host.Roots, r => r.name == "MonsterRedBlood");
+            Assert.Equal(0f, Bar(monster));
+            health.Hurted(10);
+            Run("wait 0.05");
+            Assert.True(Playing(monster, "Take Damage"));
+            Assert.NotSame(monster, Spawn());
         }
     }
 }

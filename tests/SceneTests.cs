@@ -178,6 +178,13 @@ namespace Tests
             Run("wait 0.2");
             Vector3 toCamera = (Camera.main.transform.position - guide.transform.position).normalized;
             Assert.True(Vector3.Dot(guide.transform.forward, toCamera) > 0.999f);
+
+            // As far from the origin as the camera, but not near it: the guide keeps its heading.
+            guide.GetComponent<NavMeshAgent>().enabled = false;
+            guide.transform.position = new Vector3(-3, 0, -1);
+            guide.transform.rotation = Quaternion.identity;
+            Run("wait 2.1");
+            Assert.Equal(0f, Yaw(guide.transform), 1);
         }
     }
 }

@@ -59,7 +59,8 @@ namespace Tests
             Assert.Equal(16f, bullet.GetComponent<Bullet>().bulletSpeed);
             Run("hold Mouse0", "wait 2", "release Mouse0");
             Assert.Equal(0, handGun.currentAmmo);
-            Assert.Equal(2, Bullets.Length);
+            // Each bullet stops at the table and goes back to the pool, where the next shot finds it.
+            Assert.False(Assert.Single(Bullets).activeSelf);
         }
 
         [Fact]
@@ -194,6 +195,11 @@ namespace Tests
             Assert.Equal(0.1f, rifleIcon.transform.localScale.x, 4);
             Assert.Equal("12", weapons.bulletNumber.ammo.text);
             Assert.Equal("48", weapons.bulletNumber.mag.text);
+
+            // Swapped back and forth within the grow time: only the carried gun's icon grows.
+            Run("press Q", "wait 0.2", "press Q", "wait 1.1");
+            Assert.Equal(0.07f, handGunIcon.transform.localScale.x, 4);
+            Assert.Equal(0.1f, rifleIcon.transform.localScale.x, 4);
         }
     }
 }

@@ -43,6 +43,9 @@ namespace Script.Weapon
             // hit, nothing else runs.
             if (!Physics.Raycast(prevPosition, (bulletTransform.position - prevPosition).normalized, out tmp_Hit, (bulletTransform.position - prevPosition).magnitude)) return;
 
+            // The first collider hit stops the bullet: it goes back to the pool.
+            BulletPool.instance.SetObj(bullet.name, bullet);
+
             if (tmp_Hit.collider.CompareTag("Player"))
             {
                 // Damage goes to the HurtUI found under a collider tagged Player.
