@@ -28,11 +28,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // Constructing the closed generic type makes its code for <UnityEngine.Object, bool>
             // exist at build time. Without a JIT, the generic code cannot be produced on the
             // device.
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             // Both Invoke overloads are referenced, so each one is compiled for these type
             // arguments, not just the constructor.
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -45,9 +45,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var _ = (a == b);
             // Equality and inequality use the same two-argument invoker shape. Each stub still has
             // to reference its own operator method.
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -58,9 +58,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // != is a separate operator method on UnityEngine.Object, so it needs its own
             // reference to be kept.
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -73,9 +73,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -84,9 +84,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -95,9 +95,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -105,9 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -116,9 +116,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -127,9 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -137,9 +137,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -148,9 +148,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -169,9 +169,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -180,9 +180,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -191,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -201,9 +201,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -212,9 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -223,9 +223,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -237,9 +237,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -259,9 +259,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -273,9 +273,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -288,9 +288,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -299,9 +299,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -309,9 +309,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -320,9 +320,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -331,9 +331,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -341,9 +341,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -352,9 +352,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -363,9 +363,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -373,9 +373,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -384,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -395,9 +395,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -405,9 +405,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -416,9 +416,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -427,9 +427,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -437,9 +437,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -448,9 +448,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -459,9 +459,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -469,9 +469,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -480,9 +480,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -491,9 +491,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -501,9 +501,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -512,9 +512,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -523,9 +523,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -533,9 +533,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -544,9 +544,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -555,9 +555,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -565,9 +565,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -576,9 +576,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -587,9 +587,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -597,9 +597,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -619,9 +619,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -629,9 +629,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -640,9 +640,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a == b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -651,9 +651,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             var _ = (a != b);
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a, b);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -661,9 +661,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             bool _ = (bool)a;
-            var rbt0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            rbt0.Invoke(default, a);
-            rbt0.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
     }
