@@ -9,12 +9,10 @@ public class BulletNumber : MonoBehaviour
     public Text ammo,mag;
     public void ChanggeAmmo(int _ammo)
     {
-        string sAmmo = _ammo.ToString();
-        ammo.text = sAmmo;
+        ammo.text = _ammo.ToString();
     }
     public void ChanggeMag(int _mag)
     {
-        string sMag = _mag.ToString();
-        mag.text = sMag;
+        mag.text = _mag.ToString();
     }
 }

@@ -85,8 +85,8 @@ public class FootStepListener : MonoBehaviour
                             if (nextPlayTime >= audioDelay)
                             {
                                 int length = _footStep.AudioClips.Count;
-                                int gettimes = Random.Range(0, length);
-                                AudioClip newAudioClip = _footStep.AudioClips[gettimes];
+                                int clipIndex = Random.Range(0, length);
+                                AudioClip newAudioClip = _footStep.AudioClips[clipIndex];
                                 footStepAudioSource.clip = newAudioClip;
                                 footStepAudioSource.Play();
                                 nextPlayTime = 0;

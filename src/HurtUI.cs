@@ -51,8 +51,8 @@ public class HurtUI : MonoBehaviour
 
         diedObject.GetComponent<Animator>().Play("Take Damage", 0);
         
-        // Bar width is damage over 100, e.g. 30 damage gives 0.3; on death it is set to 1.
-        float num = sumHurtBlood / 100f;
+        // Bar width is damage over maxBlood, e.g. 30 damage gives 0.3; on death it is set to 1.
+        float num = sumHurtBlood / (float)maxBlood;
 
         bloodRed.GetComponent<RectTransform>().sizeDelta = new Vector2(num, bloodRedRectTransform.y);
 

@@ -13,7 +13,7 @@ public class UIManager : MonoBehaviour
         Cursor.visible = false;
         // Height over width, e.g. 1080 / 1920 = 0.5625, making orthographicSize zoombase *
         // 0.28125.
-        ratio = (float)Screen.height / (float)Screen.width;
+        ratio = (float)Screen.height / Screen.width;
         Camera.main.orthographicSize = zoombase * ratio * 0.5f;
     }
     private void Update()

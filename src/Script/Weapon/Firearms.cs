@@ -244,10 +244,10 @@ namespace Script.Weapon
             // it gives 30 and 102.
             int tmp_requireReleaseAmmo = ammoInMag - currentAmmo;
 
-            int cur = currentMaxCarried - tmp_requireReleaseAmmo;
+            int tmp_remainingCarried = currentMaxCarried - tmp_requireReleaseAmmo;
 
             // Zero or less means the reserve cannot fill the magazine, so all of it goes in.
-            if (cur <= 0)
+            if (tmp_remainingCarried <= 0)
             {
                 currentAmmo += currentMaxCarried;
                 currentMaxCarried = 0;
@@ -255,7 +255,7 @@ namespace Script.Weapon
             else
             {
                 currentAmmo = ammoInMag;
-                currentMaxCarried = cur;
+                currentMaxCarried = tmp_remainingCarried;
             }
             //当前子弹加上后备子弹或者当前子弹=子弹数量
             canshoting = true;
