@@ -24,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is UnityEngine.Object's implicit bool conversion. It is false for null and also
             // for a destroyed object that a reference still points to, so a plain reference null
             // check would give a different answer.
-            bool _ = (bool)a;
+            bool _ = a;
             // Constructing the closed generic type makes its code for <UnityEngine.Object, bool>
             // exist at build time. Without a JIT, the generic code cannot be produced on the
             // device.
@@ -72,7 +72,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexJitter_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -104,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexShakeA_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -136,7 +136,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexShakeB_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexZoom_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -200,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_WarpTextExample_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -236,7 +236,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Script_Items_Accessories_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Script_Items_BaseItem_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Script_Items_FirearmsItem_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -340,7 +340,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Script_Weapon_FireArmsAudioDate_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -372,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Script_Weapon_ShootImpactAudioData_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -404,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Script_Weapon_AssualtRifle_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Script_Weapon_Bullet_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -468,7 +468,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Script_Weapon_Firearms_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -500,7 +500,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Script_Weapon_HandGun_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -532,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ZalvaVo_MakeItFlow_Behavior_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -564,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ZalvaVo_MakeItFlow_CanvasManager_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -596,7 +596,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ZalvaVo_MakeItFlow_EventGroups_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -628,7 +628,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ZalvaVo_MakeItFlow_InputManager_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
@@ -660,7 +660,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ZalvaVo_MakeItFlow_InputManager_Legacy_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool _ = (bool)a;
+            bool _ = a;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(default, a);
             invoker.Invoke(default);
